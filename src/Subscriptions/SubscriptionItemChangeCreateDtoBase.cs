@@ -1,0 +1,54 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Zaltavan.EC.Subscriptions
+{
+    /// <summary>
+    /// 排课时段调整记录信息创建 输入类
+    /// </summary>
+    public abstract class SubscriptionItemChangeCreateDtoBase
+    {
+        /// <summary>
+        /// 操作时间
+        /// </summary>
+        public DateTime ChangedTime { get; set; }
+
+        /// <summary>
+        /// 原上课时间
+        /// </summary>
+        public DateTime? PlannedTime { get; set; }
+
+        /// <summary>
+        /// 调整后上课时间
+        /// </summary>
+        public DateTime? ReplannedTime { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [StringLength(256)]
+        public string? Remark { get; set; }
+
+        /// <summary>
+        /// 排课时段Id
+        /// </summary>
+        public Guid SubscriptionItemId { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public SubscriptionItemStatus State { get; set; } = ((SubscriptionItemStatus[])Enum.GetValues(typeof(SubscriptionItemStatus)))[0];
+
+        /// <summary>
+        /// 操作原因
+        /// </summary>
+        public SubscriptionItemChangeReason ChangeReason { get; set; } = ((SubscriptionItemChangeReason[])Enum.GetValues(typeof(SubscriptionItemChangeReason)))[0];
+
+        /// <summary>
+        /// 构造器
+        /// </summary>
+        protected SubscriptionItemChangeCreateDtoBase()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Zaltavan.EC.Subscriptions
+{
+    /// <summary>
+    /// 排课时段调整记录信息列表信息DTO类
+    /// </summary>
+    public abstract class SubscriptionItemChangeDtoBase : AuditedEntityDto<Guid>
+    {
+        /// <summary>
+        /// 操作时间
+        /// </summary>
+        public DateTime ChangedTime { get; set; }
+
+        /// <summary>
+        /// 原上课时间
+        /// </summary>
+        public DateTime? PlannedTime { get; set; }
+
+        /// <summary>
+        /// 调整后上课时间
+        /// </summary>
+        public DateTime? ReplannedTime { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public SubscriptionItemStatus State { get; set; }
+
+        /// <summary>
+        /// 操作原因
+        /// </summary>
+        public SubscriptionItemChangeReason ChangeReason { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string? Remark { get; set; }
+
+        /// <summary>
+        /// 排课时段
+        /// </summary>
+        public Guid SubscriptionItemId { get; set; }
+
+        /// <summary>
+        /// 构造器
+        /// </summary>
+        protected SubscriptionItemChangeDtoBase()
+        {
+
+        }
+    }
+}
