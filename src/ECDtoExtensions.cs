@@ -1,4 +1,3 @@
-using Volo.Abp.ObjectExtending;
 using Volo.Abp.Threading;
 
 namespace Zaltavan.EC

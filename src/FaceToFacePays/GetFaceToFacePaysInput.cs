@@ -1,5 +1,6 @@
 using Volo.Abp.Application.Dtos;
 using System;
+using Zaltavan.EC.Payments;
 
 namespace Zaltavan.EC.FaceToFacePays;
 

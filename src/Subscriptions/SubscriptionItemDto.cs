@@ -2,7 +2,6 @@ using System;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Domain.Entities;
 using Volo.Abp.Identity;
-using Volo.Abp.Domain.Entities.Auditing;
 
 namespace Zaltavan.EC.Subscriptions;
 

@@ -1,7 +1,6 @@
 using System;
 using Zaltavan.EC.Payments;
 using Volo.Abp.Identity;
-using Volo.Abp.Domain.Entities.Auditing;
 using Zaltavan.School.Staffs;
 using Zaltavan.EC.Subscriptions;
 using Zaltavan.EC.Resources;

@@ -1,0 +1,6 @@
+namespace Zaltavan.EC.Resources;
+
+public class MeasureUnitCreateDto
+{
+    public string Name { get; set; } = null!;
+}

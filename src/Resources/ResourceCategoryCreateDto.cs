@@ -1,0 +1,6 @@
+namespace Zaltavan.EC.Resources;
+
+public class ResourceCategoryCreateDto
+{
+    public string Name { get; set; } = null!;
+}

@@ -1,0 +1,6 @@
+namespace Zaltavan.EC.Resources;
+
+public class ResourceCategoryUpdateDto
+{
+    public string Name { get; set; } = null!;
+}

@@ -1,0 +1,9 @@
+namespace Zaltavan.EC.Resources;
+
+public class ResourceCreateDto
+{
+    public string Name { get; set; } = null!;
+    public Guid ResourceTypeId { get; set; }
+    public Guid? ResourceCategoryId { get; set; }
+    public Guid? MeasureUnitId { get; set; }
+}
