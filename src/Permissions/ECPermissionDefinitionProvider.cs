@@ -92,10 +92,10 @@ public class ECPermissionDefinitionProvider : PermissionDefinitionProvider
 
         // FTFPays and FaceToFacePays below are separate permission sets with different names.
         // Granting one does not grant the other.
-        var ftffftpays = myGroup.AddPermission(ECPermissions.FTFPays.Default, L("Permission:FTFPays"), multiTenancySide: MultiTenancySides.Both);
-        ftffftpays.AddChild(ECPermissions.FTFPays.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
-        ftffftpays.AddChild(ECPermissions.FTFPays.Edit, L("Permission:Edit"), multiTenancySide: MultiTenancySides.Both);
-        ftffftpays.AddChild(ECPermissions.FTFPays.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
+        var ftfPays = myGroup.AddPermission(ECPermissions.FTFPays.Default, L("Permission:FTFPays"), multiTenancySide: MultiTenancySides.Both);
+        ftfPays.AddChild(ECPermissions.FTFPays.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
+        ftfPays.AddChild(ECPermissions.FTFPays.Edit, L("Permission:Edit"), multiTenancySide: MultiTenancySides.Both);
+        ftfPays.AddChild(ECPermissions.FTFPays.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
 
         #endregion
 
@@ -103,10 +103,10 @@ public class ECPermissionDefinitionProvider : PermissionDefinitionProvider
 
         // No side is passed for this set, so ABP's default for AddPermission and AddChild applies
         // to the parent and all its children.
-        var faceftfftpays = myGroup.AddPermission(ECPermissions.FaceToFacePays.Default, L("Permission:FaceToFacePays"));
-        faceftfftpays.AddChild(ECPermissions.FaceToFacePays.Create, L("Permission:Create"));
-        faceftfftpays.AddChild(ECPermissions.FaceToFacePays.Edit, L("Permission:Edit"));
-        faceftfftpays.AddChild(ECPermissions.FaceToFacePays.Delete, L("Permission:Delete"));
+        var faceToFacePays = myGroup.AddPermission(ECPermissions.FaceToFacePays.Default, L("Permission:FaceToFacePays"));
+        faceToFacePays.AddChild(ECPermissions.FaceToFacePays.Create, L("Permission:Create"));
+        faceToFacePays.AddChild(ECPermissions.FaceToFacePays.Edit, L("Permission:Edit"));
+        faceToFacePays.AddChild(ECPermissions.FaceToFacePays.Delete, L("Permission:Delete"));
 
         #endregion
 
